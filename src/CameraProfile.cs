@@ -6,6 +6,9 @@ namespace Ixtelin.Synapse3.Model
 {
     public partial class CameraProfile : ObservableObjectModel
     {
+        private CameraModel cameraModel;
+        private Profile deviceProfile;
+        private string profileNameLocal;
         public CameraModel CameraModel
         {
             get { return cameraModel; }

@@ -1,0 +1,8 @@
+// Stand-in for the device contract assembly's Profile, which can't be had here.
+namespace Contract.Common
+{
+    public class Profile
+    {
+        public string Name { get; set; }
+    }
+}
