@@ -1,4 +1,4 @@
-// Stand-in for the device contract assembly's Profile, which can't be had here.
+// Stand-in for the device contract's Profile, which can't be had here.
 namespace Contract.Common
 {
     public class Profile
